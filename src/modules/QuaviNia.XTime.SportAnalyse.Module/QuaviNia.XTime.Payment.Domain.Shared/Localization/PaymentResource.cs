@@ -1,0 +1,6 @@
+namespace QuaviNia.XTime.Payment.Localization;
+
+public class PaymentResource
+{
+
+}

@@ -1,0 +1,6 @@
+namespace QuaviNia.XTime.Site.Application.Dtos;
+
+public class PaymentsDto
+{
+
+}

@@ -1,0 +1,36 @@
+// Stand-in for ABP Framework's Volo.Abp.Authorization (no registry here serves Volo.Abp.*).
+using Volo.Abp.Localization;
+using Volo.Abp.Modularity;
+
+namespace Volo.Abp.Authorization
+{
+    public class AbpAuthorizationModule : AbpModule
+    {
+    }
+}
+
+namespace Volo.Abp.Authorization.Permissions
+{
+    public abstract class PermissionDefinitionProvider
+    {
+        public abstract void Define(IPermissionDefinitionContext context);
+    }
+
+    public interface IPermissionDefinitionContext
+    {
+        PermissionGroupDefinition AddGroup(string name, LocalizableString displayName = null);
+    }
+
+    public class PermissionGroupDefinition
+    {
+        public string Name { get; }
+
+        public LocalizableString DisplayName { get; }
+
+        public PermissionGroupDefinition(string name, LocalizableString displayName)
+        {
+            Name = name;
+            DisplayName = displayName;
+        }
+    }
+}
