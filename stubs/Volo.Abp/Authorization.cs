@@ -1,4 +1,6 @@
 // Stand-in for ABP Framework's Volo.Abp.Authorization (no registry here serves Volo.Abp.*).
+using System;
+using System.Collections.Generic;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
 
@@ -19,6 +21,23 @@ namespace Volo.Abp.Authorization.Permissions
     public interface IPermissionDefinitionContext
     {
         PermissionGroupDefinition AddGroup(string name, LocalizableString displayName = null);
+    }
+
+    public class PermissionDefinitionContext : IPermissionDefinitionContext
+    {
+        private readonly Dictionary<string, PermissionGroupDefinition> _groups = new();
+
+        public IReadOnlyDictionary<string, PermissionGroupDefinition> Groups => _groups;
+
+        public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName = null)
+        {
+            if (_groups.ContainsKey(name))
+            {
+                throw new InvalidOperationException($"There is already a permission group named {name}.");
+            }
+
+            return _groups[name] = new PermissionGroupDefinition(name, displayName);
+        }
     }
 
     public class PermissionGroupDefinition
